@@ -97,11 +97,11 @@ namespace Tests
         [Fact]
         public void Delete_RemovesSelectedDepartmentAndRow()
         {
-            ClickRow(0);
+            ClickRow(1);
             Press("btn_deletedepartment");
             Assert.Single(myData.departments);
-            Assert.Equal("Stock", myData.departments[0].name);
-            Assert.Equal(new[] { "2", "Stock", "222", "South", "3" }, Row(0));
+            Assert.Equal("Sales", myData.departments[0].name);
+            Assert.Equal(new[] { "1", "Sales", "111", "North", "5" }, Row(0));
         }
 
         [Fact]
