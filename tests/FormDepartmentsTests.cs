@@ -45,6 +45,14 @@ namespace Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(List, new object[] { EventArgs.Empty });
         }
 
+        string[] Row(int row)
+        {
+            var cells = new string[5];
+            for (int i = 0; i < 5; i++)
+                cells[i] = List.Items[row].SubItems[i].Text;
+            return cells;
+        }
+
         void Press(string button) { Get<Button>(button).PerformClick(); }
 
         [Fact]
@@ -52,14 +60,6 @@ namespace Tests
         {
             Assert.Equal(2, List.Items.Count);
             Assert.Equal(new[] { "2", "Stock", "222", "South", "3" }, Row(1));
-        }
-
-        string[] Row(int row)
-        {
-            var cells = new string[5];
-            for (int i = 0; i < 5; i++)
-                cells[i] = List.Items[row].SubItems[i].Text;
-            return cells;
         }
 
         [Fact]
