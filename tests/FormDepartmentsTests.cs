@@ -53,6 +53,11 @@ namespace Tests
             return cells;
         }
 
+        string[] Texts()
+        {
+            return Array.ConvertAll(Fields, f => Get<TextBox>(f).Text);
+        }
+
         void Press(string button) { Get<Button>(button).PerformClick(); }
 
         [Fact]
@@ -71,14 +76,14 @@ namespace Tests
             Department d = myData.departments[2];
             Assert.Equal(new object[] { "3", "Office", 7, "333", "East" }, new object[] { d.id, d.name, d.maxperson, d.tel, d.address });
             Assert.Equal(new[] { "3", "Office", "333", "East", "7" }, Row(2));
-            Assert.Equal("", Box(0).Text + Box(1).Text + Box(2).Text + Box(3).Text + Box(4).Text);
+            Assert.Equal(new[] { "", "", "", "", "" }, Texts());
         }
 
         [Fact]
         public void ClickingRow_ShowsItsDepartment()
         {
             ClickRow(1);
-            Assert.Equal(new[] { "2", "Stock", "3", "222", "South" }, new[] { Box(0).Text, Box(1).Text, Box(2).Text, Box(3).Text, Box(4).Text });
+            Assert.Equal(new[] { "2", "Stock", "3", "222", "South" }, Texts());
         }
 
         [Fact]
