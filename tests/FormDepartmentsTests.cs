@@ -164,5 +164,39 @@ namespace Tests
             Assert.Equal("Sales", myData.departments[0].name);
             Assert.Equal("Sales", Row(0)[1]);
         }
+
+        [Theory]
+        [InlineData("btn_AddToDepartment")]
+        [InlineData("btn_chnagedepartment")]
+        public void NonNumberStaffLimit_HintsItAndChangesNothing(string button)
+        {
+            ClickRow(0);
+            Type("3", "Office", "x", "333", "East");
+            Press(button);
+            Assert.NotEqual("", Hint(2));
+            Assert.Equal(2, myData.departments.Count);
+            Assert.Equal("1", myData.departments[0].id);
+        }
+
+        [Fact]
+        public void Change_ToAnotherRowsNumber_HintsDuplicate_KeepingOwnNumberIsFine()
+        {
+            ClickRow(1);
+            Type("1", "Depot", "4", "999", "West");
+            Press("btn_chnagedepartment");
+            Assert.Equal("شماره بخش  تکراری می باشد", Hint(0));
+            Assert.Equal("2", myData.departments[1].id);
+            Box(0).Text = "2";
+            Press("btn_chnagedepartment");
+            Assert.Equal(new[] { "2", "Depot", "999", "West", "4" }, Row(1));
+        }
+
+        [Fact]
+        public void Deselecting_DropsTheSelectedIndex()
+        {
+            ClickRow(1);
+            List.Items[1].Selected = false;
+            Assert.Equal(-1, Get<int>("List_index"));
+        }
     }
 }

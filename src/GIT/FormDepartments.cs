@@ -43,7 +43,8 @@ namespace GIT
         }
         /// <summary>
         /// The Add button. Fields are checked in tab order. The first empty or whitespace-only
-        /// field gets a hint and the focus, and the remaining fields are not checked on that click.
+        /// field, or a staff limit that is not a whole number, gets a hint and the focus, and the
+        /// remaining fields are not checked on that click.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -61,7 +62,7 @@ namespace GIT
                 }
                 else
                 {
-                    if (txt_maxpersonwork.Text.Trim() == "")
+                    if (txt_maxpersonwork.Text.Trim() == "" || !int.TryParse(txt_maxpersonwork.Text, out _))
                     {
                         erp1.SetError(this.txt_maxpersonwork, "لطفا حداکثر تعداد اعضای بخش را  وارد نمایید !");
                         txt_maxpersonwork.Focus();
@@ -255,7 +256,7 @@ namespace GIT
 
         /// <summary>
         /// The Change button. It needs a selected row and uses the same field checks, in the same
-        /// order, as Add.
+        /// order, as Add; a number shown on another row gets the duplicate hint.
         /// </summary>
         private void btn_chnagedepartment_Click(object sender, EventArgs e)
         {
@@ -277,7 +278,7 @@ namespace GIT
                     }
                     else
                     {
-                        if (txt_maxpersonwork.Text.Trim() == "")
+                        if (txt_maxpersonwork.Text.Trim() == "" || !int.TryParse(txt_maxpersonwork.Text, out _))
                         {
                             erp1.SetError(this.txt_maxpersonwork, "لطفا حداکثر تعداد اعضای بخش را  وارد نمایید !");
                             txt_maxpersonwork.Focus();
@@ -295,6 +296,12 @@ namespace GIT
                                 {
                                     erp1.SetError(this.txt_addrress, "لطفا آدرس بخش را  وارد نمایید !");
                                     txt_addrress.Focus();
+                                }
+                                else if (check_Id(textBox_Id.Text) && textBox_Id.Text != myData.departments[List_index].id)
+                                {
+                                    erp1.Clear();
+                                    erp1.SetError(this.textBox_Id, "شماره بخش  تکراری می باشد");
+                                    textBox_Id.Focus();
                                 }
                                 else
                                 {
@@ -325,10 +332,11 @@ namespace GIT
 
         /// <summary>
         /// MultiSelect is off, so there is at most one index. When the selection is cleared, the
-        /// loop does not run and List_index keeps its last value.
+        /// loop does not run and List_index stays -1.
         /// </summary>
         private void listView_Departments_SelectedIndexChanged(object sender, EventArgs e)
         {
+            List_index = -1;
             foreach (int SelectedIndex in listView_Departments.SelectedIndices)
             {
                 List_index = SelectedIndex;
@@ -344,10 +352,12 @@ namespace GIT
 
         /// <summary>
         /// Copies the department at List_index into the fields, which relies on that index having
-        /// been set by the selection change.
+        /// been set by the selection change; a click that leaves no row selected changes nothing.
         /// </summary>
         private void listView_Departments_Click(object sender, EventArgs e)
         {
+            if (List_index == -1)
+                return;
             textBox_Id.Text = myData.departments[List_index].id;
             textBox_Name.Text = myData.departments[List_index].name;
             txt_maxpersonwork.Text = myData.departments[List_index].maxperson.ToString();
