@@ -37,7 +37,6 @@ namespace GIT
         private ErrorProvider erp1;
 
         public FormDepartments()
-            : base()
         {
             InitializeComponent(); 
         }
@@ -154,11 +153,10 @@ namespace GIT
         private void Fill_List()
         {
             listView_Departments.Items.Clear();
-            foreach (var item in myData.departments)
+            foreach (Department d in myData.departments)
             {
-                Department d = item;
                 ListViewItem i = new ListViewItem();
-                i.Tag = (object)d;
+                i.Tag = d;
                 i.Text = d.id;
                 i.SubItems.Add(d.name);
                 i.SubItems.Add(d.tel);
